@@ -1,0 +1,31 @@
+using HarmonyLib;
+using System.IO;
+using System.Reflection;
+using BepInEx;
+using OtherLoader;
+
+namespace Meltavan.DBGL
+{
+	[BepInPlugin("Meltavan.DBGL", "DBGL", "1.0.0")]
+	public partial class DBGLPlugin : BaseUnityPlugin
+	{
+		static DBGLPlugin()
+		{
+			// The plugin's folder, resolved once per type load, so bundled content is looked up
+			// beside the DLL wherever it is installed.
+			BasePath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
+		}
+
+		private void Awake()
+		{
+			Logger = base.Logger;
+			LoadAssets();
+		}
+		private void LoadAssets()
+		{
+			Harmony harmony = Harmony.CreateAndPatchAll(Assembly.GetExecutingAssembly(), "Meltavan.DBGL");
+			// Empty strings leave those load stages unused; "dbg" is the only stage passed.
+			OtherLoader.OtherLoader.RegisterDirectLoad(BasePath, "Meltavan.DBGL", "", "", "dbg", "");
+		}
+	}
+}
