@@ -9,6 +9,8 @@ namespace Meltavan.DBGL
 	[BepInPlugin("Meltavan.DBGL", "DBGL", "1.0.0")]
 	public partial class DBGLPlugin : BaseUnityPlugin
 	{
+		private static readonly string BasePath;
+		internal new static BepInEx.Logging.ManualLogSource Logger;
 		static DBGLPlugin()
 		{
 			// The plugin's folder, resolved once per type load, so bundled content is looked up
@@ -23,7 +25,8 @@ namespace Meltavan.DBGL
 		}
 		private void LoadAssets()
 		{
-			Harmony harmony = Harmony.CreateAndPatchAll(Assembly.GetExecutingAssembly(), "Meltavan.DBGL");
+			Harmony harmony = new Harmony("Meltavan.DBGL");
+			harmony.PatchAll(Assembly.GetExecutingAssembly());
 			// Empty strings leave those load stages unused; "dbg" is the only stage passed.
 			OtherLoader.OtherLoader.RegisterDirectLoad(BasePath, "Meltavan.DBGL", "", "", "dbg", "");
 		}
