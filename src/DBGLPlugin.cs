@@ -25,8 +25,7 @@ namespace Meltavan.DBGL
 		}
 		private void LoadAssets()
 		{
-			Harmony harmony = new Harmony("Meltavan.DBGL");
-			harmony.PatchAll(Assembly.GetExecutingAssembly());
+			new Harmony("Meltavan.DBGL").PatchAll(Assembly.GetExecutingAssembly());
 			// Empty strings leave those load stages unused; "dbg" is the only stage passed.
 			OtherLoader.OtherLoader.RegisterDirectLoad(BasePath, "Meltavan.DBGL", "", "", "dbg", "");
 		}
